@@ -1,5 +1,4 @@
 using System;
-using DALNETRA;
 
 namespace DALNETRA.Example
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using DALNETRA;
 using Xunit;
 
 namespace DALNETRA.Tests
@@ -23,7 +22,7 @@ namespace DALNETRA.Tests
             Assert.Equal(-1, (int)DALNETRAOutputType.kULNoOutputType);
             Assert.Equal(0, (int)DALNETRAOutputType.kULPrettyOutput);
             Assert.Equal(DALNETRASearchType.kULNoSearchType, default(DALNETRASearchType));
-            Assert.Equal(Enum.GetValues(typeof(DALNETRARendererString)).Length - 1, (int)DALNETRARendererString.kNXHTMLStrings);
+            Assert.Equal((int)DALNETRARendererString.kNXHTMLStrings, Enum.GetValues(typeof(DALNETRARendererString)).Length - 1);
             Assert.Equal(1, (int)DALNETRAPospRank.kULFirstPOSPRank);
             Assert.Equal(1, (int)DALNETRAPospRank.kULEmptyPOSPRank);
             Assert.Equal((int)DALNETRAPospRank.kULExpressionRank + 1, (int)DALNETRAPospRank.kULMaxPOSPRank);
@@ -31,7 +30,7 @@ namespace DALNETRA.Tests
             Assert.Equal(DALNETRAFeature.kULLabelGrammar, DALNETRAFeature.kULFirstLabel);
             Assert.Equal(DALNETRAFeature.kULLabelOpenPronunciation, DALNETRAFeature.kULLastLabel);
             int distinctBefore = Enum.GetValues(typeof(DALNETRAFeature)).Cast<DALNETRAFeature>().Distinct().Count() - 1;
-            Assert.Equal(distinctBefore, (int)DALNETRAFeature.kULNFeatureTypes);
+            Assert.Equal((int)DALNETRAFeature.kULNFeatureTypes, distinctBefore);
         }
 
         [Fact]
