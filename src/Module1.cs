@@ -1,29 +1,29 @@
 /// <summary>
-/// The native storage helpers behind the std structs and ulstring_iterator: b is the destination
-/// and n the source, and each works on the whole value, as sizeof gives it.
+/// The native storage helpers behind the std structs and ulstring_iterator: each writes the whole
+/// value, as sizeof gives it.
 /// </summary>
 unsafe static class Module1
 {
-    public static void tw(std.NodeLink* b, std.NodeLink* n)
+    public static void tw(std.NodeLink* destination, std.NodeLink* source)
     {
-        *b = *n;
+        *destination = *source;
     }
 
-    public static void tx(std.NodeRange* b, std.NodeRange* n)
+    public static void tx(std.NodeRange* destination, std.NodeRange* source)
     {
-        *b = *n;
+        *destination = *source;
     }
 
-    public static void nb(ulstring_iterator* b, ulstring_iterator* n)
+    public static void nb(ulstring_iterator* destination, ulstring_iterator* source)
     {
-        *b = *n;
+        *destination = *source;
     }
 
     /// <summary>
     /// Clears all 12 bytes of the iterator, so that no stale position stays behind.
     /// </summary>
-    public static void ux(ulstring_iterator* b)
+    public static void ux(ulstring_iterator* iterator)
     {
-        *b = default(ulstring_iterator);
+        *iterator = default(ulstring_iterator);
     }
 }

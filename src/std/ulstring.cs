@@ -9,9 +9,9 @@ namespace std
     [NativeCppClass]
     unsafe struct NodeLink
     {
-        public static void MoveFrom(NodeLink* b, NodeLink* n)
+        public static void MoveFrom(NodeLink* destination, NodeLink* source)
         {
-            Module1.tw(b, n);
+            Module1.tw(destination, source);
         }
     }
 
@@ -20,9 +20,9 @@ namespace std
     [NativeCppClass]
     unsafe struct NodeRange
     {
-        public static void MoveFrom(NodeRange* b, NodeRange* n)
+        public static void MoveFrom(NodeRange* destination, NodeRange* source)
         {
-            Module1.tx(b, n);
+            Module1.tx(destination, source);
         }
     }
 }
@@ -38,15 +38,15 @@ namespace std
 unsafe struct ulstring_iterator
 {
     /// <summary>
-    /// Copies the iterator at n into b.
+    /// Copies the iterator at source into destination.
     /// </summary>
-    public static void CopyFrom(ulstring_iterator* b, ulstring_iterator* n)
+    public static void CopyFrom(ulstring_iterator* destination, ulstring_iterator* source)
     {
-        Module1.nb(b, n);
+        Module1.nb(destination, source);
     }
 
-    public static void Destroy(ulstring_iterator* b)
+    public static void Destroy(ulstring_iterator* iterator)
     {
-        Module1.ux(b);
+        Module1.ux(iterator);
     }
 }
